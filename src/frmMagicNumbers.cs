@@ -68,9 +68,9 @@ namespace JalveRix
         private bool chk_all_filled()
         {
             bool result = true;
-            // Only txtMNA1 to txtMNA5 are tested here; txtMNA6 is not among them. An empty string
-            // passes chk_only_numbers, so this is the only emptiness test on the save path.
-            if (txtMNA1.Text == string.Empty || txtMNA2.Text == string.Empty || txtMNA3.Text == string.Empty || txtMNA4.Text == string.Empty || txtMNA5.Text == string.Empty)
+            // All six boxes are tested here. An empty string passes chk_only_numbers, so this is
+            // the only emptiness test on the save path.
+            if (txtMNA1.Text == string.Empty || txtMNA2.Text == string.Empty || txtMNA3.Text == string.Empty || txtMNA4.Text == string.Empty || txtMNA5.Text == string.Empty || txtMNA6.Text == string.Empty)
             {
                 result = false;
             }
@@ -167,8 +167,7 @@ namespace JalveRix
         /// </param>
         private void btnFileRec_Click(object sender, EventArgs e)
         {
-            // break_c records that the trial limit was hit. It only silences the "answer all
-            // questions" message below.
+            // break_c records that the trial limit was hit.
             bool break_c = false;
             string data_cead = string.Empty;
             int brojac = 0;
@@ -185,9 +184,10 @@ namespace JalveRix
                 MessageBox.Show("You've used the Garlelio Analyzer for more then 7 times.\nPlease purchase the full version to continue (http://www.vendor.example).");
                 break_c = true;
                 fs_cnt.Close();
-                // Close does not leave this method. Execution goes on through the rest of the
-                // handler after the message.
+                // Close does not leave this method, so the refused use returns here and records
+                // nothing.
                 this.Close();
+                return;
             }
             else
             {
@@ -296,10 +296,7 @@ namespace JalveRix
                     FileStream fs_ft1 = new FileStream("data\\ftc" + user, FileMode.OpenOrCreate, FileAccess.Write);
                     StreamWriter sw_ft1 = new StreamWriter(fs_ft1);
 
-                    if (!File.Exists("data\\ftc" + user))
-                    {
-                        sw_ft1.WriteLine(brojac_ft);
-                    }
+                    sw_ft1.WriteLine(brojac_ft);
 
                     sw_ft1.Close();
                     fs_ft1.Close();
@@ -525,16 +522,16 @@ namespace JalveRix
                 // A rank has a trip budget: 10 for Begginer and Intermediate, 15 for Neighborhood
                 // Hero and Advanced, and 20 for PUA. Running out without meeting the targets
                 // deletes X, and the recursive call starts it again at trip 1 with today's
-                // numbers.
+                // numbers. The stats file is closed first so that call can open it, and its
+                // result is returned as it is.
                 if (user_rank == "Begginer" && stara_rnk > 10)
                 {
                     if (stara_04 < 6 || stara_1 < 4 || stara_osk < 11 || stara_mix < 5)
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
-                        // The recursive call recreates X and writes the stats, then returns. This
-                        // call then continues and overwrites X at the end with its own totals.
-                        this.ranking_system(user_rank);
+                        save.Close();
+                        return this.ranking_system(user_rank);
                     }
                 }
 
@@ -556,7 +553,8 @@ namespace JalveRix
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
-                        this.ranking_system(user_rank);
+                        save.Close();
+                        return this.ranking_system(user_rank);
                     }
                 }
 
@@ -574,7 +572,8 @@ namespace JalveRix
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
-                        this.ranking_system(user_rank);
+                        save.Close();
+                        return this.ranking_system(user_rank);
                     }
                 }
 
@@ -592,7 +591,8 @@ namespace JalveRix
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
-                        this.ranking_system(user_rank);
+                        save.Close();
+                        return this.ranking_system(user_rank);
                     }
                 }
 
@@ -610,7 +610,8 @@ namespace JalveRix
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
-                        this.ranking_system(user_rank);
+                        save.Close();
+                        return this.ranking_system(user_rank);
                     }
                 }
 
