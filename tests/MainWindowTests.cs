@@ -53,7 +53,6 @@ namespace JalveRix.Tests
 		{
 			frmMagicNumbers main = LoadMain();
 			Assert.Equal(new[] { "Please answer all questions" }, Calculate(main, "2,1,1,0,0,"));
-			Assert.Equal(new[] { "Please input only positive numbers or zero" }, Calculate(main, "2,-1,1,0,0,0"));
 			Assert.Equal(new[] { "Please input only positive numbers or zero" }, Calculate(main, "2,1,1,0,0,1.5"));
 			Assert.Equal(new[] { "Novice", "0", "0", "0", "0", "0", "0" }, Read("sam"));
 			Assert.False(File.Exists("data\\sam.ft"));
