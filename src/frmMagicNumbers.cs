@@ -167,8 +167,6 @@ namespace JalveRix
         /// </param>
         private void btnFileRec_Click(object sender, EventArgs e)
         {
-            // break_c records that the trial limit was hit.
-            bool break_c = false;
             string data_cead = string.Empty;
             int brojac = 0;
             FileStream fs_cnt = new FileStream("data\\glt", FileMode.OpenOrCreate, FileAccess.ReadWrite);
@@ -182,7 +180,6 @@ namespace JalveRix
             if (brojac > 7)
             {
                 MessageBox.Show("You've used the Garlelio Analyzer for more then 7 times.\nPlease purchase the full version to continue (http://www.vendor.example).");
-                break_c = true;
                 fs_cnt.Close();
                 // Close does not leave this method, so the refused use returns here and records
                 // nothing.
@@ -251,7 +248,7 @@ namespace JalveRix
             {
                 is_number = this.chk_only_numbers(this.txtMNA6.Text.ToString());
             }
-            if (!is_filled && !break_c)
+            if (!is_filled)
             {
                 MessageBox.Show("Please answer all questions");
             }
