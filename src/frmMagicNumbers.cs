@@ -664,7 +664,9 @@ namespace JalveRix
             bool first_ft = false;
             string status;
             int ft_no = 1;
-            // The .ft file holds the number of saved trips. ft_no stays 1 when nothing is read.
+            // The .ft file holds the number of saved trips, today's included: Calculate! bumps it
+            // before this call, so the file is there and a count of 1 marks the first trip.
+            // ft_no stays 1 when nothing is read.
             FileStream fs_num = new FileStream("data\\" + user + ".ft", FileMode.OpenOrCreate, FileAccess.Read);
             StreamReader sr_num = new StreamReader(fs_num);
 
@@ -676,6 +678,7 @@ namespace JalveRix
             {
                 status = sr_num.ReadLine();
                 ft_no = System.Convert.ToInt32(status);
+                first_ft = ft_no == 1;
             }
 
             sr_num.Close();

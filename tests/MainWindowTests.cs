@@ -120,6 +120,7 @@ namespace JalveRix.Tests
 		{
 			frmMagicNumbers main = LoadMain();
 			Calculate(main, "0,0,0,0,0,0");
+			Calculate(main, "0,0,0,0,0,0");
 			Assert.Equal("Not enough information to find your status.", Advice(main));
 
 			NewUser("two");
