@@ -221,32 +221,32 @@ namespace JalveRix
                 novice_first.Close();
             }
 
-            int stara_osk, stara_mix, stara_5th, stara_1, stara_04, stara_029;
+            int total_osk, total_mix, total_f_close, total_n_close, total_k_close, total_blow_out;
             string temps;
             bool is_filled = this.chk_all_filled();
             bool is_number = true;
             // Each box is checked only while all earlier ones passed. The first non-digit box
             // stops the chain.
-            is_number = this.chk_only_numbers(this.txtMNA1.Text.ToString());
+            is_number = this.chk_only_numbers(this.txtMNA1.Text);
             if (is_number)
             {
-                is_number = this.chk_only_numbers(this.txtMNA2.Text.ToString());
+                is_number = this.chk_only_numbers(this.txtMNA2.Text);
             }
             if (is_number)
             {
-                is_number = this.chk_only_numbers(this.txtMNA3.Text.ToString());
+                is_number = this.chk_only_numbers(this.txtMNA3.Text);
             }
             if (is_number)
             {
-                is_number = this.chk_only_numbers(this.txtMNA4.Text.ToString());
+                is_number = this.chk_only_numbers(this.txtMNA4.Text);
             }
             if (is_number)
             {
-                is_number = this.chk_only_numbers(this.txtMNA5.Text.ToString());
+                is_number = this.chk_only_numbers(this.txtMNA5.Text);
             }
             if (is_number)
             {
-                is_number = this.chk_only_numbers(this.txtMNA6.Text.ToString());
+                is_number = this.chk_only_numbers(this.txtMNA6.Text);
             }
             if (!is_filled)
             {
@@ -269,7 +269,7 @@ namespace JalveRix
                     StreamReader sr_ft = new StreamReader(fs_ft);
                     StreamWriter sw_ft = new StreamWriter(fs_ft);
                     string data_read;
-                    int brojac_ft = 1;
+                    int ftc_count = 1;
                     if (!File.Exists("data\\ftc" + user))
                     {
                         sw_ft.WriteLine("1");
@@ -277,8 +277,8 @@ namespace JalveRix
                     else
                     {
                         data_read = sr_ft.ReadLine();
-                        brojac_ft = System.Convert.ToInt32(data_read);
-                        brojac_ft++;
+                        ftc_count = System.Convert.ToInt32(data_read);
+                        ftc_count++;
                     }
 
                     sw_ft.Close();
@@ -293,29 +293,27 @@ namespace JalveRix
                     FileStream fs_ft1 = new FileStream("data\\ftc" + user, FileMode.OpenOrCreate, FileAccess.Write);
                     StreamWriter sw_ft1 = new StreamWriter(fs_ft1);
 
-                    sw_ft1.WriteLine(brojac_ft);
+                    sw_ft1.WriteLine(ftc_count);
 
                     sw_ft1.Close();
                     fs_ft1.Close();
-                    // The variable names follow the file's line order. stara_1 is number-closes,
-                    // stara_04 is k-closes, stara_5th is f-closes and stara_029 is blowouts.
                     FileStream fs_stats = new FileStream("data\\" + user, FileMode.Open, FileAccess.Read);
                     StreamReader sr_stats = new StreamReader(fs_stats);
 
                     user_rnk = sr_stats.ReadLine();
                     temps = sr_stats.ReadLine();
-                    stara_osk = System.Convert.ToInt32(temps);
+                    total_osk = System.Convert.ToInt32(temps);
 
                     temps = sr_stats.ReadLine();
-                    stara_mix = System.Convert.ToInt32(temps);
+                    total_mix = System.Convert.ToInt32(temps);
                     temps = sr_stats.ReadLine();
-                    stara_1 = System.Convert.ToInt32(temps);
+                    total_n_close = System.Convert.ToInt32(temps);
                     temps = sr_stats.ReadLine();
-                    stara_04 = System.Convert.ToInt32(temps);
+                    total_k_close = System.Convert.ToInt32(temps);
                     temps = sr_stats.ReadLine();
-                    stara_5th = System.Convert.ToInt32(temps);
+                    total_f_close = System.Convert.ToInt32(temps);
                     temps = sr_stats.ReadLine();
-                    stara_029 = System.Convert.ToInt32(temps);
+                    total_blow_out = System.Convert.ToInt32(temps);
                     sr_stats.Close();
                     fs_stats.Close();
 
@@ -324,17 +322,17 @@ namespace JalveRix
                     File.Delete("data\\" + user);
                     // MaxLength is 3, so each entry is at most 999 and one addition cannot
                     // overflow an int.
-                    stara_osk += System.Convert.ToInt32(this.txtMNA1.Text);
-                    stara_mix += System.Convert.ToInt32(this.txtMNA2.Text);
-                    stara_1 += System.Convert.ToInt32(this.txtMNA3.Text);
-                    stara_04 += System.Convert.ToInt32(this.txtMNA4.Text);
-                    stara_5th += System.Convert.ToInt32(this.txtMNA5.Text);
-                    stara_029 += System.Convert.ToInt32(this.txtMNA6.Text);
+                    total_osk += System.Convert.ToInt32(this.txtMNA1.Text);
+                    total_mix += System.Convert.ToInt32(this.txtMNA2.Text);
+                    total_n_close += System.Convert.ToInt32(this.txtMNA3.Text);
+                    total_k_close += System.Convert.ToInt32(this.txtMNA4.Text);
+                    total_f_close += System.Convert.ToInt32(this.txtMNA5.Text);
+                    total_blow_out += System.Convert.ToInt32(this.txtMNA6.Text);
 
                     // Novice to Begginer uses running totals, with no trip limit. It needs at
                     // least 8 only-female sets, 4 mixed sets, 3 k-closes and 5 number-closes. For
                     // example, totals of 8, 4, 5 and 3 promote, and 7 only-female sets do not.
-                    if (stara_osk > 7 && stara_mix > 3 && stara_04 > 2 && stara_1 > 4 && user_rnk == "Novice")
+                    if (total_osk > 7 && total_mix > 3 && total_k_close > 2 && total_n_close > 4 && user_rnk == "Novice")
                     {
                         // The spelling "Begginer" is the stored rank key. ranking_system compares
                         // against this exact string.
@@ -350,12 +348,12 @@ namespace JalveRix
                     FileStream fs1 = new FileStream("data\\" + user, FileMode.OpenOrCreate, FileAccess.Write);
                     StreamWriter sw1 = new StreamWriter(fs1);
                     sw1.WriteLine(user_rank);
-                    sw1.WriteLine(stara_osk);
-                    sw1.WriteLine(stara_mix);
-                    sw1.WriteLine(stara_1);
-                    sw1.WriteLine(stara_04);
-                    sw1.WriteLine(stara_5th);
-                    sw1.WriteLine(stara_029);
+                    sw1.WriteLine(total_osk);
+                    sw1.WriteLine(total_mix);
+                    sw1.WriteLine(total_n_close);
+                    sw1.WriteLine(total_k_close);
+                    sw1.WriteLine(total_f_close);
+                    sw1.WriteLine(total_blow_out);
                     sw1.Close();
                     fs1.Close();
                     this.display(user_rnk, user);
@@ -445,7 +443,7 @@ namespace JalveRix
             FileStream save = new FileStream("data\\" + user, FileMode.OpenOrCreate, FileAccess.ReadWrite);
             StreamWriter sw = new StreamWriter(save);
             StreamReader sr = new StreamReader(save);
-            int stara_rnk, stara_osk, stara_mix, stara_04, stara_1, stara_5th, stara_029;
+            int rank_trips, rank_osk, rank_mix, rank_n_close, rank_k_close, rank_f_close, rank_blow_out;
             string temp_data = sr.ReadLine();
             temp_data = sr.ReadLine();
             int osk = System.Convert.ToInt32(temp_data);
@@ -459,21 +457,12 @@ namespace JalveRix
             int f = System.Convert.ToInt32(temp_data);
             temp_data = sr.ReadLine();
             int blow = System.Convert.ToInt32(temp_data);
-            // Here stara_04 holds number-closes (txtMNA3) and stara_1 holds k-closes (txtMNA4),
-            // the reverse of btnFileRec_Click. The X file is read and written in this same order,
-            // so the two stay consistent.
-            string os = this.txtMNA1.Text.ToString();
-            string m = this.txtMNA2.Text.ToString();
-            string n = this.txtMNA3.Text.ToString();
-            string no = this.txtMNA4.Text.ToString();
-            string nf = this.txtMNA5.Text.ToString();
-            string no_blow = this.txtMNA6.Text.ToString();
-            stara_osk = System.Convert.ToInt32(os);
-            stara_mix = System.Convert.ToInt32(m);
-            stara_04 = System.Convert.ToInt32(n);
-            stara_1 = System.Convert.ToInt32(no);
-            stara_5th = System.Convert.ToInt32(nf);
-            stara_029 = System.Convert.ToInt32(no_blow);
+            rank_osk = System.Convert.ToInt32(this.txtMNA1.Text);
+            rank_mix = System.Convert.ToInt32(this.txtMNA2.Text);
+            rank_n_close = System.Convert.ToInt32(this.txtMNA3.Text);
+            rank_k_close = System.Convert.ToInt32(this.txtMNA4.Text);
+            rank_f_close = System.Convert.ToInt32(this.txtMNA5.Text);
+            rank_blow_out = System.Convert.ToInt32(this.txtMNA6.Text);
             // The X file is this user's progress within the current rank. Line 1 counts trips
             // since the last reset, line 2 is the rank, and the six per-rank totals follow. When
             // it is missing it starts at trip 1 with today's numbers.
@@ -497,23 +486,23 @@ namespace JalveRix
                 FileStream fs1 = new FileStream("data\\" + user + "X", FileMode.OpenOrCreate, FileAccess.Read);
                 StreamReader sr1 = new StreamReader(fs1);
                 temp_data = sr1.ReadLine();
-                stara_rnk = System.Convert.ToInt32(temp_data);
+                rank_trips = System.Convert.ToInt32(temp_data);
                 // Today's trip is counted before the limits below are checked. The eleventh trip
                 // as Begginer therefore reads 11 and goes past the limit of 10.
-                stara_rnk++;
+                rank_trips++;
                 temp_data = sr1.ReadLine();
                 temp_data = sr1.ReadLine();
-                stara_osk += System.Convert.ToInt32(temp_data);
+                rank_osk += System.Convert.ToInt32(temp_data);
                 temp_data = sr1.ReadLine();
-                stara_mix += System.Convert.ToInt32(temp_data);
+                rank_mix += System.Convert.ToInt32(temp_data);
                 temp_data = sr1.ReadLine();
-                stara_04 += System.Convert.ToInt32(temp_data);
+                rank_n_close += System.Convert.ToInt32(temp_data);
                 temp_data = sr1.ReadLine();
-                stara_1 += System.Convert.ToInt32(temp_data);
+                rank_k_close += System.Convert.ToInt32(temp_data);
                 temp_data = sr1.ReadLine();
-                stara_5th += System.Convert.ToInt32(temp_data);
+                rank_f_close += System.Convert.ToInt32(temp_data);
                 temp_data = sr1.ReadLine();
-                stara_029 += System.Convert.ToInt32(temp_data);
+                rank_blow_out += System.Convert.ToInt32(temp_data);
                 sr1.Close();
                 fs1.Close();
                 // A rank has a trip budget: 10 for Begginer and Intermediate, 15 for Neighborhood
@@ -521,9 +510,9 @@ namespace JalveRix
                 // deletes X, and the recursive call starts it again at trip 1 with today's
                 // numbers. The stats file is closed first so that call can open it, and its
                 // result is returned as it is.
-                if (user_rank == "Begginer" && stara_rnk > 10)
+                if (user_rank == "Begginer" && rank_trips > 10)
                 {
-                    if (stara_04 < 6 || stara_1 < 4 || stara_osk < 11 || stara_mix < 5)
+                    if (rank_n_close < 6 || rank_k_close < 4 || rank_osk < 11 || rank_mix < 5)
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
@@ -535,7 +524,7 @@ namespace JalveRix
                 // Promotion to Intermediate needs, within 10 trips, at least 5 number-closes, 3
                 // k-closes, 10 only-female sets and 4 mixed sets, counted since this rank's X file
                 // started.
-                if ((user_rank == "Begginer") && (stara_rnk <= 10) && (stara_04 >= 5) && (stara_1 >= 3) && (stara_osk >= 10) && (stara_mix >= 4))
+                if ((user_rank == "Begginer") && (rank_trips <= 10) && (rank_n_close >= 5) && (rank_k_close >= 3) && (rank_osk >= 10) && (rank_mix >= 4))
                 {
                     user_rank = "Intermediate";
                     MessageBox.Show("Your rank is now Intermediate, you're not a Begginer anymore!");
@@ -544,9 +533,9 @@ namespace JalveRix
                 // This test sees the rank after the promotion just above. A user promoted on this
                 // trip is at once checked against the Intermediate limit, using the same trip
                 // count.
-                if (user_rank == "Intermediate" && stara_rnk > 10)
+                if (user_rank == "Intermediate" && rank_trips > 10)
                 {
-                    if (stara_04 < 7 || stara_1 < 4 || stara_osk < 10 || stara_mix < 5 || stara_5th < 1)
+                    if (rank_n_close < 7 || rank_k_close < 4 || rank_osk < 10 || rank_mix < 5 || rank_f_close < 1)
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
@@ -557,15 +546,15 @@ namespace JalveRix
 
                 // Neighborhood Hero needs 7 number-closes, 4 k-closes, 10 only-female sets, 5
                 // mixed sets and at least 1 f-close.
-                if ((user_rank == "Intermediate") && (stara_rnk <= 10) && (stara_04 >= 7) && (stara_1 >= 4) && (stara_osk >= 10) && (stara_mix >= 5) && (stara_5th >= 1))
+                if ((user_rank == "Intermediate") && (rank_trips <= 10) && (rank_n_close >= 7) && (rank_k_close >= 4) && (rank_osk >= 10) && (rank_mix >= 5) && (rank_f_close >= 1))
                 {
                     user_rank = "Neighborhood Hero";
                     MessageBox.Show("Your rank is now Neighborhood Hero, you're not a Intermediate anymore!");
                 }
 
-                if (user_rank == "Neighborhood Hero" && stara_rnk > 15)
+                if (user_rank == "Neighborhood Hero" && rank_trips > 15)
                 {
-                    if (stara_04 < 12 || stara_1 < 6 || stara_osk < 13 || stara_mix < 7 || stara_5th < 2)
+                    if (rank_n_close < 12 || rank_k_close < 6 || rank_osk < 13 || rank_mix < 7 || rank_f_close < 2)
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
@@ -576,15 +565,15 @@ namespace JalveRix
 
                 // Advanced needs, within 15 trips, 12 number-closes, 6 k-closes, 13 only-female
                 // sets, 7 mixed sets and 2 f-closes.
-                if ((user_rank == "Neighborhood Hero") && (stara_rnk <= 15) && (stara_04 >= 12) && (stara_1 >= 6) && (stara_osk >= 13) && (stara_mix >= 7) && (stara_5th >= 2))
+                if ((user_rank == "Neighborhood Hero") && (rank_trips <= 15) && (rank_n_close >= 12) && (rank_k_close >= 6) && (rank_osk >= 13) && (rank_mix >= 7) && (rank_f_close >= 2))
                 {
                     user_rank = "Advanced";
                     MessageBox.Show("Your rank is now Advanced, you're not a Neighborhood Hero anymore!");
                 }
 
-                if (user_rank == "Advanced" && stara_rnk > 15)
+                if (user_rank == "Advanced" && rank_trips > 15)
                 {
-                    if (stara_04 < 14 || stara_1 < 9 || stara_osk < 15 || stara_mix < 10 || stara_5th < 5)
+                    if (rank_n_close < 14 || rank_k_close < 9 || rank_osk < 15 || rank_mix < 10 || rank_f_close < 5)
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
@@ -595,15 +584,15 @@ namespace JalveRix
 
                 // PUA needs, within 15 trips, 14 number-closes, 9 k-closes, 15 only-female sets,
                 // 10 mixed sets and 5 f-closes.
-                if ((user_rank == "Advanced") && (stara_rnk <= 15) && (stara_04 >= 14) && (stara_1 >= 9) && (stara_osk >= 15) && (stara_mix >= 10) && (stara_5th >= 5))
+                if ((user_rank == "Advanced") && (rank_trips <= 15) && (rank_n_close >= 14) && (rank_k_close >= 9) && (rank_osk >= 15) && (rank_mix >= 10) && (rank_f_close >= 5))
                 {
                     user_rank = "PUA";
                     MessageBox.Show("Your rank is now Pick Up Artist, you're not an Advanced anymore!");
                 }
 
-                if (user_rank == "PUA" && stara_rnk > 20)
+                if (user_rank == "PUA" && rank_trips > 20)
                 {
-                    if (stara_04 < 20 || stara_1 < 16 || stara_osk < 20 || stara_mix < 14 || stara_5th < 10)
+                    if (rank_n_close < 20 || rank_k_close < 16 || rank_osk < 20 || rank_mix < 14 || rank_f_close < 10)
                     {
                         MessageBox.Show("You have reached the maximum number of fieldtrips for your rank without meeting the criteria for the next rank. Reseting count.");
                         File.Delete("data\\" + user + "X");
@@ -614,7 +603,7 @@ namespace JalveRix
 
                 // Guru needs, within 20 trips, 20 number-closes, 16 k-closes, 20 only-female sets,
                 // 14 mixed sets and 10 f-closes. No check follows Guru, so it is the last rank.
-                if ((user_rank == "PUA") && (stara_rnk <= 20) && (stara_04 >= 20) && (stara_1 >= 16) && (stara_osk >= 20) && (stara_mix >= 14) && (stara_5th >= 10))
+                if ((user_rank == "PUA") && (rank_trips <= 20) && (rank_n_close >= 20) && (rank_k_close >= 16) && (rank_osk >= 20) && (rank_mix >= 14) && (rank_f_close >= 10))
                 {
                     user_rank = "Guru";
                     MessageBox.Show("Your rank is now Guru, you're not a PUA anymore!");
@@ -624,14 +613,14 @@ namespace JalveRix
                 // over the old content.
                 FileStream fs2 = new FileStream("data\\" + user + "X", FileMode.Open, FileAccess.Write);
                 StreamWriter wx = new StreamWriter(fs2);
-                wx.WriteLine(stara_rnk);
+                wx.WriteLine(rank_trips);
                 wx.WriteLine(user_rank);
-                wx.WriteLine(stara_osk);
-                wx.WriteLine(stara_mix);
-                wx.WriteLine(stara_04);
-                wx.WriteLine(stara_1);
-                wx.WriteLine(stara_5th);
-                wx.WriteLine(stara_029);
+                wx.WriteLine(rank_osk);
+                wx.WriteLine(rank_mix);
+                wx.WriteLine(rank_n_close);
+                wx.WriteLine(rank_k_close);
+                wx.WriteLine(rank_f_close);
+                wx.WriteLine(rank_blow_out);
                 wx.Close();
                 fs2.Close();
             }
@@ -639,12 +628,12 @@ namespace JalveRix
             // These lines hold the per-rank totals, not the overall totals. The caller writes the
             // overall totals after this method returns.
             sw.WriteLine(user_rank);
-            sw.WriteLine(stara_osk);
-            sw.WriteLine(stara_mix);
-            sw.WriteLine(stara_04);
-            sw.WriteLine(stara_1);
-            sw.WriteLine(stara_5th);
-            sw.WriteLine(stara_029);
+            sw.WriteLine(rank_osk);
+            sw.WriteLine(rank_mix);
+            sw.WriteLine(rank_n_close);
+            sw.WriteLine(rank_k_close);
+            sw.WriteLine(rank_f_close);
+            sw.WriteLine(rank_blow_out);
             sw.Close();
             sr.Close();
             save.Close();
