@@ -359,7 +359,7 @@ namespace JalveRix
                     this.display(user_rnk, user);
                     // The .ft trip count goes up after the stats are written. mypuastatus then
                     // reads the new count as ft_no.
-                    this.zapisi_ft();
+                    this.count_ft();
                     string puad = this.mypuastatus(user);
                     // "blowout" is a marker, not advice. In that case the text to show is read
                     // back from the .st file that mypuastatus has just written.
@@ -867,9 +867,9 @@ namespace JalveRix
             return toret;
         }
         /// <summary>
-        /// Zapisis the ft.
+        /// Adds today's trip to the .ft trip count.
         /// </summary>
-        private void zapisi_ft()
+        private void count_ft()
         {
             // The .ft trip count is bumped by one. When the file has no number,
             // Convert.ToInt32(null) reads 0 and 1 is stored.
@@ -877,19 +877,19 @@ namespace JalveRix
             StreamReader sr_num = new StreamReader(fs_num);
             StreamWriter sw_num = new StreamWriter(fs_num);
             int no_of_ft = 0;
-            bool break_if = true;
+            bool streams_open = true;
             if (!File.Exists("data\\" + user + ".ft"))
             {
                 sw_num.WriteLine("1");
             }
             else
             {
-                string data_cead = sr_num.ReadLine();
-                no_of_ft = System.Convert.ToInt32(data_cead);
+                string data_read = sr_num.ReadLine();
+                no_of_ft = System.Convert.ToInt32(data_read);
                 sw_num.Close();
                 sr_num.Close();
                 fs_num.Close();
-                break_if = false;
+                streams_open = false;
                 // The file is deleted and rewritten so that, for example, "9" replaced by "10"
                 // leaves no stray bytes.
                 File.Delete("data\\" + user + ".ft");
@@ -901,9 +901,9 @@ namespace JalveRix
                 ft_num.Close();
             }
 
-            // break_if is still true only on the branch that kept the first streams open. This
+            // streams_open is still true only on the branch that kept the first streams open. This
             // closes them exactly once.
-            if (break_if)
+            if (streams_open)
             {
                 sw_num.Close();
                 sr_num.Close();
