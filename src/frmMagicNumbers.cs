@@ -8,7 +8,7 @@ namespace JalveRix
     using System.Windows.Forms;
 
     /// <summary>
-    /// The frm magic numbers.
+    /// The main window: the day's numbers, the totals, the rank and the advice.
     /// </summary>
     public class frmMagicNumbers : Form
     {
@@ -27,7 +27,7 @@ namespace JalveRix
             this.InitializeComponent();
         }
         /// <summary>
-        /// The chk only numbers.
+        /// Tells whether the text holds digits only.
         /// </summary>
         /// <param name="str">
         /// The str.
@@ -60,7 +60,7 @@ namespace JalveRix
             return ONLY;
         }
         /// <summary>
-        /// Chk_all_filleds this instance.
+        /// Tells whether all six boxes are filled.
         /// </summary>
         /// <returns>
         /// The chk all filled.
@@ -78,7 +78,7 @@ namespace JalveRix
             return result;
         }
         /// <summary>
-        /// Form1_loads the specified sender.
+        /// Reads the current user and shows the last advice, the totals and the picture.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -157,7 +157,7 @@ namespace JalveRix
             }
         }
         /// <summary>
-        /// Btns the file rec_click.
+        /// Calculate!: adds the day's numbers to the totals, moves the rank and gives advice.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -391,7 +391,7 @@ namespace JalveRix
             }
         }
         /// <summary>
-        /// Displaies the specified user rank.
+        /// Shows the totals from the stats file.
         /// </summary>
         /// <param name="user_rank">
         /// The user rank.
@@ -428,7 +428,7 @@ namespace JalveRix
             this.lblStats.Text = "Total only female sets opened: " + os_k + "\nTotal mixed sets opened: " + m_k + "\nTotal number of n-closes: " + no_nz + "\nTotal number of k-closes: " + no_k + "\nTotal number of f-closes: " + no_f + "\nTotal number of blowouts: " + no_blow;
         }
         /// <summary>
-        /// Ranking the system.
+        /// Counts the trip in this rank and moves the rank up or restarts its count.
         /// </summary>
         /// <param name="user_rank">
         /// The user rank.
@@ -640,7 +640,7 @@ namespace JalveRix
             return user_rank;
         }
         /// <summary>
-        /// Mypuastatuses the specified user.
+        /// Works out the advice from the totals and writes it to the .st file.
         /// </summary>
         /// <param name="user">
         /// The user.
@@ -911,7 +911,7 @@ namespace JalveRix
             }
         }
         /// <summary>
-        /// Btnpuastatus_clicks the specified sender.
+        /// Reads the stats file and changes nothing.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -962,7 +962,7 @@ namespace JalveRix
             ufsr.Close();
         }
         /// <summary>
-        /// Btns the missions_clicked.
+        /// Opens the Mission Pack.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -977,7 +977,7 @@ namespace JalveRix
         }
 
         /// <summary>
-        /// Abouts the tool strip_item_clicks the specified sender.
+        /// Does nothing.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -989,7 +989,7 @@ namespace JalveRix
         {           
         }
         /// <summary>
-        /// Tools the tool strip_item_clicks the specified sender.
+        /// Does nothing.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1002,7 +1002,7 @@ namespace JalveRix
         }
 
         /// <summary>
-        /// Glossaries the tool strip_item_clicks the specified sender.
+        /// Does nothing.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1014,7 +1014,7 @@ namespace JalveRix
         {            
         }
         /// <summary>
-        /// Files the tool strip_item_click.
+        /// Does nothing.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1026,7 +1026,7 @@ namespace JalveRix
         {
         }
         /// <summary>
-        /// Exits the tool strip_item_clicks the specified sender.
+        /// Closes the window.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1040,7 +1040,7 @@ namespace JalveRix
         }
 
         /// <summary>
-        /// Missions the pack_item_clicks the specified sender.
+        /// Opens the Mission Pack.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1054,7 +1054,7 @@ namespace JalveRix
             f.Show();
         }
         /// <summary>
-        /// Fields the reports_item_clicks the specified sender.
+        /// Opens the field reports.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1069,7 +1069,7 @@ namespace JalveRix
         }
 
         /// <summary>
-        /// Abouts the tool strip_item_clicks the specified sender.
+        /// Opens About.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1084,7 +1084,7 @@ namespace JalveRix
         }
 
         /// <summary>
-        /// Updateses the tool strip_item_clicks the specified sender.
+        /// Does nothing.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1097,7 +1097,7 @@ namespace JalveRix
         }
 
         /// <summary>
-        /// Supports the tool strip_item_clicks the specified sender.
+        /// Opens Support / Instructions.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1113,7 +1113,7 @@ namespace JalveRix
         }
 
         /// <summary>
-        /// Glossaries the tool strip_item_click_1s the specified sender.
+        /// Opens the Glossary.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1129,7 +1129,7 @@ namespace JalveRix
         }
 
         /// <summary>
-        /// Toolstrip_exits the specified sender.
+        /// Closes the window.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1143,7 +1143,7 @@ namespace JalveRix
         }
 
         /// <summary>
-        /// Toolstrips the item_clicked.
+        /// Does nothing.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1155,7 +1155,7 @@ namespace JalveRix
         {
         }
         /// <summary>
-        /// Lbls the stats_clicks the specified sender.
+        /// Does nothing.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1167,7 +1167,7 @@ namespace JalveRix
         {
         }
         /// <summary>
-        /// Toolstrip_supports the specified sender.
+        /// Opens Support / Instructions.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1182,7 +1182,7 @@ namespace JalveRix
 
         }
         /// <summary>
-        /// Toolstrip_glossaries the specified sender.
+        /// Opens the Glossary.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1197,7 +1197,7 @@ namespace JalveRix
 
         }
         /// <summary>
-        /// Toolstrip_fields the report_clicks the specified sender.
+        /// Opens the field reports.
         /// </summary>
         /// <param name="sender">
         /// The sender.
@@ -1211,7 +1211,7 @@ namespace JalveRix
             f.Show();
         }
         /// <summary>
-        /// Toolstrip_missions the pack_clicks the specified sender.
+        /// Opens the Mission Pack.
         /// </summary>
         /// <param name="sender">
         /// The sender.
