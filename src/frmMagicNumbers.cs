@@ -40,24 +40,19 @@ namespace JalveRix
             // A character counts as a digit only when its code is 48 to 57, which is '0' to '9'. A
             // sign, a space or a decimal point makes the whole string fail. So negative and
             // fractional counts are rejected.
-            bool ONLY = true;
-            int n;
-            string Str = str;
-            char temp;
+            bool only_digits = true;
             // An empty string never enters the loop and returns true. Blank boxes are caught
             // separately by chk_all_filled.
-            for (int i = 0; i < Str.Length; i++)
+            for (int i = 0; i < str.Length; i++)
             {
-                temp = Str[i];
-                n = (int)temp;
-                if (n < 48 || n > 57)
+                if (str[i] < 48 || str[i] > 57)
                 {
-                    ONLY = false;
+                    only_digits = false;
                     break;
                 }
             }
 
-            return ONLY;
+            return only_digits;
         }
         /// <summary>
         /// Tells whether all six boxes are filled.
