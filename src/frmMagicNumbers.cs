@@ -714,10 +714,10 @@ namespace JalveRix
 
             string toret = string.Empty;
 
-            // first comes pick up status
+            // first comes the rank
             rstats.ReadLine();
 
-            // number of osk
+            // number of only-female sets
             x = rstats.ReadLine();
             osk = System.Convert.ToInt32(x);
 
@@ -725,15 +725,15 @@ namespace JalveRix
             x = rstats.ReadLine();
             mix = System.Convert.ToInt32(x);
 
-            // number of closed number
+            // number of n-closes
             x = rstats.ReadLine();
             n_close = System.Convert.ToInt32(x);
 
-            // number of closed kiss
+            // number of k-closes
             x = rstats.ReadLine();
             k_close = System.Convert.ToInt32(x);
 
-            // number of closed schag
+            // number of f-closes
             x = rstats.ReadLine();
             f_close = System.Convert.ToInt32(x);
 
