@@ -42,7 +42,7 @@ namespace JalveRix
 			// Done press.
 			FileStream fs = new FileStream("data\\" + user + ".st", FileMode.Create, FileAccess.Write);
 			StreamWriter s = new StreamWriter(fs);
-			bool j = false;
+			bool none_checked = false;
 			string aq1 = "One of the worst attraction killers is being low energy (tired). This is when most of the stuff that you say simply don’t catch on, girls don’t laugh on anything and you are kind of confused about what to say next. The total opposite of this is being IN STATE, in which you are totally in control of any situation and know exactly what to say and do next.";
 			string aq1a = "So, next time while being out, try your best to keep having fun and don’t get so oriented by the outcome of your approaches. Find the positive in any interaction, and know that every mistake is a new experience. Accumulate enough of these experiences, and you’ll be heading to the next level of your game fast.";
 			string aq2 = "Sometimes when we are out, we tend to put too much of our interest in some particular target. It may be a girl that represents almost everything you want in a girl, and this is precisely why you will most probably fail with her. This is because women in particular are pretty good at detecting neediness from a mile away, and neediness is what she’ll see in your too-soon “needy” reaction to her.";
@@ -53,34 +53,33 @@ namespace JalveRix
 			string aq4d = "So, stop asking basic questions, and start talking about other interesting topics. Share what you like, what are your thoughts on some subjects, and make conversations out of these things. This doesn’t mean that you shouldn’t ask her question, in fact it is great to get her to share stories about herself, but the point is in the balance. Also, commenting and teasing on some of the stuff she says works wonders, so try practicing that one too.";
 			string aq5 = "It’s strange how a lot of guys fall for this trap – They think that women would like them because some of the stuff they have, done or can do for them. The usual offers of buying drinks, bragging about possession and others are amongst the worst things you can do to sabotage your chances of success with her.";
 			string aq5e = "That’s why, make a mental promise that from now on, you’ll try to withstand from saying/doing these stuff as much as possible. In fact, you’ll even notice that the more normal and modest you seem, the more she will like you. This is because she won’t have any already build stereotypes against you, and plus she’ll be at least some 10 times more attracted to you alone based on how amazed she will be that you are so confident, yet so modest and not full of yourself.";
-			// candy collects the advice in checkbox order 1 to 5, whatever order the boxes were
+			// advice collects the texts in checkbox order 1 to 5, whatever order the boxes were
 			// ticked in. Each ticked item adds its problem text and its advice, each followed by a
 			// blank line. For example, ticking boxes 2 and 4 writes aq2, aq2b, aq4, aq4d.
-			string candy = "";
+			string advice = "";
 			
 			if (chkBAddQ1.Checked == true)
-				candy = candy + aq1 + "\n\n" + aq1a + "\n\n";
+				advice = advice + aq1 + "\n\n" + aq1a + "\n\n";
 
 			if (chkBAddQ2.Checked == true)
-				candy = candy + aq2 + "\n\n" + aq2b + "\n\n";
+				advice = advice + aq2 + "\n\n" + aq2b + "\n\n";
 
 			if (ChkBAddQ3.Checked == true)
-				candy = candy + aq3 + "\n\n" + aq3c + "\n\n";
+				advice = advice + aq3 + "\n\n" + aq3c + "\n\n";
 			
 			if (chkBAddQ4.Checked == true)
-				candy = candy + aq4 + "\n\n" + aq4d + "\n\n";
+				advice = advice + aq4 + "\n\n" + aq4d + "\n\n";
 
 			if (chkbAddQ5.Checked == true)
-				candy = candy + aq5 + "\n\n" + aq5e + "\n\n";
+				advice = advice + aq5 + "\n\n" + aq5e + "\n\n";
 			
-			// j is true only when no box at all is ticked.
 			if (chkBAddQ1.Checked == false && chkBAddQ2.Checked == false && ChkBAddQ3.Checked == false && chkBAddQ4.Checked == false && chkbAddQ5.Checked == false)
-				j = true;
+				none_checked = true;
 
-			if (j == true)
+			if (none_checked == true)
 				MessageBox.Show("You must check at least one of the options.");
 			else
-				s.WriteLine(candy);
+				s.WriteLine(advice);
 
 			// Closing the writer flushes the buffered text. It must happen before the form closes
 			// or the advice may not reach the file.
@@ -89,7 +88,7 @@ namespace JalveRix
 
 			// The form closes only after a write. With nothing ticked it stays open so the user
 			// can choose. ControlBox is false, so Done is the only way out.
-			if (j == false)
+			if (none_checked == false)
 				this.Close();
 		}
 
