@@ -126,10 +126,10 @@ namespace JalveRix
 		#endregion
 
 		/// <summary>
-		/// lattest_m is the first line of data\mp&lt;user&gt;.st, kept as text. It is the highest
+		/// latest_m is the first line of data\mp&lt;user&gt;.st, kept as text. It is the highest
 		/// report number searched. k is the number of the report on screen.
 		/// </summary>
-		string lattest_m = "";
+		string latest_m = "";
 		int k;
 		string user = "";
 
@@ -150,24 +150,24 @@ namespace JalveRix
 
 		/// <summary>
 		/// Searches downward from the highest number to 1 and takes the first existing file,
-		/// skipping gaps. A null lattest_m converts to 0, so the loop never runs and the no-reports
+		/// skipping gaps. A null latest_m converts to 0, so the loop never runs and the no-reports
 		/// text is shown. Non-numeric text throws FormatException.
 		/// </summary>
 		void chk_latest_m()
 		{
-			int lt_m = Convert.ToInt32(lattest_m);
+			int lt_m = Convert.ToInt32(latest_m);
 			int j;
-			bool ch = true;
+			bool not_found = true;
 			for (j = lt_m; j > 0; j--)
 			{
 				if (System.IO.File.Exists("data\\" + user + j + ".ftr") == true)
 				{
-					ch = false;
+					not_found = false;
 					k = j;
 					break;
 				}
 			}
-			if (ch == true)
+			if (not_found == true)
 			{
 				this.lblFTR.Text = "You have no Field Trip Reports";
 				return;
@@ -176,25 +176,25 @@ namespace JalveRix
 		}//End of chk_latest_m
 
 		/// <summary>
-		/// Searches upward from the current k to lattest_m. When nothing is found, k and the shown
+		/// Searches upward from the current k to latest_m. When nothing is found, k and the shown
 		/// report stay unchanged.
 		/// </summary>
 		void chk_next_ftr()
 		{
-			int lt_m = Convert.ToInt32(lattest_m);
+			int lt_m = Convert.ToInt32(latest_m);
 
 			int j;
-			bool ch = true;
+			bool not_found = true;
 			for (j = k + 1; j <= lt_m; j++)
 			{
 				if (System.IO.File.Exists("data\\" + user + j + ".ftr") == true)
 				{
-					ch = false;
+					not_found = false;
 					k = j;
 					break;
 				}
 			}
-			if (ch == true)
+			if (not_found == true)
 			{
 				MessageBox.Show("This is the last Field Trip Report.");
 				return;
@@ -208,20 +208,20 @@ namespace JalveRix
 		/// </summary>
 		void chk_prev_ftr()
 		{
-			Convert.ToInt32(lattest_m);
+			Convert.ToInt32(latest_m);
 
 			int j;
-			bool ch = true;
+			bool not_found = true;
 			for (j = k - 1; j >= 1; j--)
 			{
 				if (System.IO.File.Exists("data\\" + user + j + ".ftr") == true)
 				{
-					ch = false;
+					not_found = false;
 					k = j;
 					break;
 				}
 			}
-			if (ch == true)
+			if (not_found == true)
 			{
 				MessageBox.Show("This is the first Field Trip Report.");
 				return;
@@ -239,7 +239,7 @@ namespace JalveRix
 
 			FileStream ltstm = new FileStream("data\\mp" + user + ".st", FileMode.OpenOrCreate, FileAccess.Read);
 			StreamReader s = new StreamReader(ltstm);
-			this.lattest_m = s.ReadLine();
+			this.latest_m = s.ReadLine();
 			s.Close();
 			ltstm.Close();
 			chk_latest_m();
